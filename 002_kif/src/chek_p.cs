@@ -165,8 +165,8 @@ namespace kif
 
         private void buttonX2_Click(object sender, EventArgs e)
         {
-            // The value of the first selected cell is used as the id to delete.
-            int val1 = Convert.ToInt32(this.dataGridViewX1.SelectedCells[0].Value);
+            // Column 0 of the current row holds the id to delete, as in the mouse-up handler.
+            int val1 = Convert.ToInt32(this.dataGridViewX1[0, this.dataGridViewX1.CurrentRow.Index].Value);
             this.cmd.Parameters.Clear();
             this.cmd.Connection = this.con;
             string str1 = "delete from chek_p where id=@s";

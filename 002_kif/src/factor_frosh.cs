@@ -172,9 +172,9 @@ namespace kif
         {
             try
             {
-                // With no selected cell, SelectedCells[0] throws, and the catch reports that no
-                // row is selected.
-                int num = Convert.ToInt32(this.dataGridViewX1.SelectedCells[0].Value);
+                // Column 0 of the current row holds the id. With no current row this throws, and
+                // the catch reports that no row is selected.
+                int num = Convert.ToInt32(this.dataGridViewX1[0, this.dataGridViewX1.CurrentRow.Index].Value);
                 this.cmd.Parameters.Clear();
                 this.cmd.Connection = this.con;
                 this.cmd.CommandText = "delete from factor_froosh where id_factor=@s";
@@ -253,7 +253,7 @@ namespace kif
                     int num = Convert.ToInt32(this.textBoxX8.Text);
                     int num2 = Convert.ToInt32(this.textBoxX9.Text);
                     // Total is quantity times price, for example 3 × 25000 = 75000. This handler
-                    // is wired only to the quantity box's TextChanged. Non-numeric input or values
+                    // is wired to both the quantity and the price box. Non-numeric input or values
                     // outside the int range throw and show the calculation error message.
                     this.textBoxX10.Text = (num * num2).ToString();
                 }
@@ -482,6 +482,7 @@ namespace kif
             this.textBoxX9.Size = new Size(0x79, 0x17);
             this.textBoxX9.TabIndex = 4;
             this.textBoxX9.Text = "0";
+            this.textBoxX9.TextChanged += new EventHandler(this.textBoxX8_TextChanged);
             this.labelX3.BackColor = Color.Transparent;
             this.labelX3.BackgroundStyle.CornerType = eCornerType.Square;
             this.labelX3.Font = new Font("Tahoma", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);

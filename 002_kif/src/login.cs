@@ -8,7 +8,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Security.Cryptography;
-using FarsiLibrary.Utils;
 using System.Data.OleDb;
 using DevComponents.DotNetBar;
 using System.Drawing.Drawing2D;
