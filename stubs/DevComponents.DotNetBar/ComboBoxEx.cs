@@ -1,6 +1,5 @@
 // Stand-in for the DotNetBar control library: plain WinForms controls with the members kif's forms call.
 // The forms set DrawMode.OwnerDrawFixed, so the items are drawn here.
-using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -8,7 +7,10 @@ namespace DevComponents.DotNetBar.Controls
 {
     public class ComboBoxEx : ComboBox
     {
-        private Color normalBackColor;
+        public ComboBoxEx()
+        {
+            FocusHighlight.Attach(this, () => FocusHighlightEnabled, () => FocusHighlightColor);
+        }
 
         public Color DisabledBackColor { get; set; }
         public Color DisabledForeColor { get; set; }
@@ -28,23 +30,6 @@ namespace DevComponents.DotNetBar.Controls
             }
             e.DrawFocusRectangle();
             base.OnDrawItem(e);
-        }
-
-        protected override void OnEnter(EventArgs e)
-        {
-            if (FocusHighlightEnabled)
-            {
-                normalBackColor = BackColor;
-                BackColor = FocusHighlightColor;
-            }
-            base.OnEnter(e);
-        }
-
-        protected override void OnLeave(EventArgs e)
-        {
-            if (FocusHighlightEnabled)
-                BackColor = normalBackColor;
-            base.OnLeave(e);
         }
     }
 }

@@ -1,6 +1,5 @@
 // Stand-in for the DotNetBar control library: plain WinForms controls with the members kif's forms call.
 // Mask, Text and TextMaskFormat are MaskedTextBox's own.
-using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -8,29 +7,15 @@ namespace DevComponents.DotNetBar.Controls
 {
     public class MaskedTextBoxAdv : MaskedTextBox
     {
-        private Color normalBackColor;
+        public MaskedTextBoxAdv()
+        {
+            FocusHighlight.Attach(this, () => FocusHighlightEnabled, () => FocusHighlightColor);
+        }
 
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
         public InputButtonSettings ButtonClear { get; } = new InputButtonSettings();
         public Color FocusHighlightColor { get; set; }
         public bool FocusHighlightEnabled { get; set; }
         public eDotNetBarStyle Style { get; set; }
-
-        protected override void OnEnter(EventArgs e)
-        {
-            if (FocusHighlightEnabled)
-            {
-                normalBackColor = BackColor;
-                BackColor = FocusHighlightColor;
-            }
-            base.OnEnter(e);
-        }
-
-        protected override void OnLeave(EventArgs e)
-        {
-            if (FocusHighlightEnabled)
-                BackColor = normalBackColor;
-            base.OnLeave(e);
-        }
     }
 }

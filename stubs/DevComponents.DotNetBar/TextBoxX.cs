@@ -9,7 +9,11 @@ namespace DevComponents.DotNetBar.Controls
     public class TextBoxX : TextBox
     {
         private const int WM_PAINT = 0x000F;
-        private Color normalBackColor;
+
+        public TextBoxX()
+        {
+            FocusHighlight.Attach(this, () => FocusHighlightEnabled, () => FocusHighlightColor);
+        }
 
         public ElementStyle Border { get; } = new ElementStyle();
         public Color DisabledBackColor { get; set; }
@@ -32,19 +36,12 @@ namespace DevComponents.DotNetBar.Controls
 
         protected override void OnEnter(EventArgs e)
         {
-            if (FocusHighlightEnabled)
-            {
-                normalBackColor = BackColor;
-                BackColor = FocusHighlightColor;
-            }
             Invalidate();
             base.OnEnter(e);
         }
 
         protected override void OnLeave(EventArgs e)
         {
-            if (FocusHighlightEnabled)
-                BackColor = normalBackColor;
             Invalidate();
             base.OnLeave(e);
         }
