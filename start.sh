@@ -1,8 +1,9 @@
 #!/bin/bash
-# Starts kif: the SQL Server stand-in on stubs/SqlServer/kif.db if it is not running yet, then
-# kif.exe under Mono, through Xvfb where there is no display.
+# Starts kif: the CUPS scheduler and the SQL Server stand-in on stubs/SqlServer/kif.db if they are
+# not running yet, then kif.exe under Mono, through Xvfb where there is no display.
 set -e
 cd "$(dirname "$0")"
+pgrep -x cupsd > /dev/null || cupsd
 [ -f 002_kif/bin/Debug/net48/kif.exe ] || dotnet build 002_kif
 if ! (echo > /dev/tcp/127.0.0.1/1433) 2>/dev/null; then
     [ -f stubs/SqlServer/bin/Release/net10.0/SqlServer.dll ] || dotnet build stubs/SqlServer -c Release

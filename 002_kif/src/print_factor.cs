@@ -45,7 +45,8 @@ namespace kif
         private void buttonX1_Click(object sender, EventArgs e)
         {
             this.image = new Bitmap(this.groupPanel1.Width, this.groupPanel1.Height);
-            this.groupPanel1.DrawToBitmap(this.image, new Rectangle(0, 0, this.image.Width, this.image.Height));
+            using (Graphics graphics = Graphics.FromImage(this.image))
+                graphics.CopyFromScreen(this.groupPanel1.PointToScreen(Point.Empty), Point.Empty, this.groupPanel1.Size);
             this.printPreviewDialog1.Document = this.printDocument1;
             this.printPreviewDialog1.ShowDialog();
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.Drawing.Printing;
 using System.Globalization;
 using System.Linq;
@@ -213,15 +214,34 @@ namespace kif.Tests
                 invoice.textBoxX9.Text = "1500";
                 string[] printed = null;
                 List<Form> preview = null;
+                PreviewPageInfo[] pages = null;
+                HashSet<Color> total = new HashSet<Color>();
                 List<Form> opened = Gui.Modal(() => Gui.Click(invoice, "buttonX6"), f =>
                 {
                     print_factor print = (print_factor)f;
                     printed = new[] { print.textBoxX54.Text, print.textBoxX56.Text, print.labelX2.Text, print.textBoxX1.Text, print.textBoxX2.Text, print.textBoxX3.Text, print.textBoxX4.Text, print.textBoxX53.Text };
-                    preview = Gui.Modal(() => Gui.Click(print, "buttonX1"));
+                    preview = Gui.Modal(() => Gui.Click(print, "buttonX1"), dialog =>
+                    {
+                        // The page as the preview draws it, and the image of the panel that it prints.
+                        PrintDocument document = (dialog as PrintPreviewDialog)?.Document;
+                        if (document == null || !document.PrinterSettings.IsValid)
+                            return;
+                        PreviewPrintController controller = new PreviewPrintController();
+                        document.PrintController = controller;
+                        document.Print();
+                        pages = controller.GetPreviewPageInfo();
+                        Bitmap image = Gui.Field<Bitmap>(print, "image");
+                        Rectangle box = Gui.Field<Control>(print, "groupPanel1").RectangleToClient(print.textBoxX53.RectangleToScreen(print.textBoxX53.ClientRectangle));
+                        for (int x = box.Left; x < box.Right; x++)
+                            for (int y = box.Top; y < box.Bottom; y++)
+                                total.Add(image.GetPixel(x, y));
+                    });
                 });
                 Assert.IsType<print_factor>(Assert.Single(opened));
                 Assert.Equal(new[] { "12", "فروش نقدی", "1403/07/05", "کیف چرمی", "2", "1500", "3000", "3000" }, printed);
-                Assert.IsType<PrintDocument>(Assert.Single(preview.OfType<PrintPreviewDialog>()).Document);
+                Assert.IsType<PrintPreviewDialog>(Assert.Single(preview));
+                Assert.Single(pages);
+                Assert.True(total.Count > 1, "the printed image does not hold the total");
             });
         }
 
