@@ -220,6 +220,9 @@ namespace kif.Tests
                 {
                     print_factor print = (print_factor)f;
                     printed = new[] { print.textBoxX54.Text, print.textBoxX56.Text, print.labelX2.Text, print.textBoxX1.Text, print.textBoxX2.Text, print.textBoxX3.Text, print.textBoxX4.Text, print.textBoxX53.Text };
+                    // The user clicks چاپ on a form that has been painted.
+                    print.Refresh();
+                    Application.DoEvents();
                     preview = Gui.Modal(() => Gui.Click(print, "buttonX1"), dialog =>
                     {
                         // The page as the preview draws it, and the image of the panel that it prints.
