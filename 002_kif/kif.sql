@@ -1,6 +1,7 @@
 -- Schema of database kif, T-SQL for SQL Server. The SQL Server stand-in (stubs/SqlServer, a
 -- replacement for SQL Server used because SQL Server can't be had here) builds a new database from
--- this file, turning int identity(1,1) into SQLite's integer.
+-- this file, turning int identity(1,1) into SQLite's integer. Password holds no password but its
+-- hash, in the form that login's PasswordHash gives.
 create table Tbl_Users (
     id int identity(1,1) primary key,
     UserName nvarchar(50),
@@ -33,5 +34,5 @@ create table anbar (
     name_kala nvarchar(50),
     geymat nvarchar(50)
 );
-insert into Tbl_Users (UserName, Password, aceess) values ('admin', '1234', 'admin');
-insert into Tbl_Users (UserName, Password, aceess) values ('user', '1234', 'user');
+insert into Tbl_Users (UserName, Password, aceess) values ('admin', 'dEbuXal2dMsWitFtiuyuH2uZZbWEO5DDpaDc1AxYBBw=', 'admin');
+insert into Tbl_Users (UserName, Password, aceess) values ('user', 'KKAKmnBVXeUhmpCzhPrDq+l1VjicktzVXgQv9PTkE7A=', 'user');

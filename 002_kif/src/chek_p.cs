@@ -156,8 +156,8 @@ namespace kif
             // The connection is opened only around the statement. display then relies on Fill,
             // which opens and closes a closed connection by itself.
             this.con.Open();
-            this.cmd.ExecuteNonQuery();
-            this.con.Close();
+            try { this.cmd.ExecuteNonQuery(); }
+            finally { this.con.Close(); }
             int num1 = (int)MessageBox.Show("اطلاعات اضافه شد");
             this.display();
             this.empty();
@@ -165,7 +165,10 @@ namespace kif
 
         private void buttonX2_Click(object sender, EventArgs e)
         {
-            // Column 0 of the current row holds the id to delete, as in the mouse-up handler.
+            // Column 0 of the current row holds the id to delete, as in the mouse-up handler. An
+            // empty list has no current row, and nothing to delete.
+            if (this.dataGridViewX1.CurrentRow == null)
+                return;
             int val1 = Convert.ToInt32(this.dataGridViewX1[0, this.dataGridViewX1.CurrentRow.Index].Value);
             this.cmd.Parameters.Clear();
             this.cmd.Connection = this.con;
@@ -178,8 +181,8 @@ namespace kif
             object obj = (object)i;
             sqlParameterCollection.AddWithValue(parameterName, obj);
             this.con.Open();
-            this.cmd.ExecuteNonQuery();
-            this.con.Close();
+            try { this.cmd.ExecuteNonQuery(); }
+            finally { this.con.Close(); }
             int num = (int)MessageBox.Show("اطلاعات حذف شد");
             this.display();
             this.empty();
@@ -199,8 +202,8 @@ namespace kif
             // labelX17.
             this.cmd.Parameters.AddWithValue("@s", (object)this.labelX17.Text);
             this.con.Open();
-            this.cmd.ExecuteNonQuery();
-            this.con.Close();
+            try { this.cmd.ExecuteNonQuery(); }
+            finally { this.con.Close(); }
             int num = (int)MessageBox.Show("اطلاعات ویرایش شد");
             this.display();
             this.empty();
@@ -209,7 +212,9 @@ namespace kif
         private void dataGridViewX1_MouseUp(object sender, MouseEventArgs e)
         {
             // Column 0 holds the row id. It is kept in labelX17 so that the edit button knows
-            // which row to update.
+            // which row to update. The empty row for a new entry holds nothing to pick.
+            if (this.dataGridViewX1.CurrentRow == null || this.dataGridViewX1.CurrentRow.IsNewRow)
+                return;
             this.labelX17.Text = this.dataGridViewX1[0, this.dataGridViewX1.CurrentRow.Index].Value.ToString();
             this.textBoxX1.Text = this.dataGridViewX1[1, this.dataGridViewX1.CurrentRow.Index].Value.ToString();
             this.c1.Text = this.dataGridViewX1[2, this.dataGridViewX1.CurrentRow.Index].Value.ToString();

@@ -190,6 +190,8 @@ namespace kif
             {
                 MessageBox.Show("سطری انتخاب نشده است");
             }
+            // As in the insert, closes the connection in case ExecuteNonQuery threw while it was open.
+            this.con.Close();
         }
 
         private void buttonX3_Click(object sender, EventArgs e)
@@ -223,12 +225,16 @@ namespace kif
             {
                 MessageBox.Show("سطری انتخاب نشده است");
             }
+            this.con.Close();
         }
 
         private void dataGridViewX1_MouseUp(object sender, MouseEventArgs e)
         {
             // Copies grid columns 0–10 into the fields in the same order as the headers set in
-            // Load. If this order changes, both places must change together.
+            // Load. If this order changes, both places must change together. The empty row for a
+            // new entry holds nothing to pick.
+            if (this.dataGridViewX1.CurrentRow == null || this.dataGridViewX1.CurrentRow.IsNewRow)
+                return;
             this.textBoxX1.Text = this.dataGridViewX1[0, this.dataGridViewX1.CurrentRow.Index].Value.ToString();
             this.textBoxX2.Text = this.dataGridViewX1[1, this.dataGridViewX1.CurrentRow.Index].Value.ToString();
             this.date1.Text = this.dataGridViewX1[2, this.dataGridViewX1.CurrentRow.Index].Value.ToString();
@@ -254,8 +260,9 @@ namespace kif
                     int num2 = Convert.ToInt32(this.textBoxX9.Text);
                     // Total is quantity times price, for example 3 × 25000 = 75000. This handler
                     // is wired to both the quantity and the price box. Non-numeric input or values
-                    // outside the int range throw and show the calculation error message.
-                    this.textBoxX10.Text = (num * num2).ToString();
+                    // outside the int range throw and show the calculation error message. The
+                    // product is taken as a long, as it can pass the int range.
+                    this.textBoxX10.Text = ((long)num * num2).ToString();
                 }
             }
             catch (Exception)

@@ -294,7 +294,7 @@ namespace kif
             SqlDataAdapter mData_Ad = new SqlDataAdapter(@Sql_str, objconnection);
             mData_Ad.SelectCommand.Parameters.AddWithValue("@access", stractess);
             mData_Ad.SelectCommand.Parameters.AddWithValue("@username", textBox1.Text);
-            mData_Ad.SelectCommand.Parameters.AddWithValue("@password", textBox2.Text);
+            mData_Ad.SelectCommand.Parameters.AddWithValue("@password", PasswordHash(textBox1.Text, textBox2.Text));
             mData_Ad.Fill(ds, "t1");
             if (ds.Tables["t1"].Rows.Count > 0)
             {
@@ -305,6 +305,17 @@ namespace kif
             else
                 MessageBox.Show("رمز عبور یا نام کاربری اشتباه می باشد", "اخطار");
 
+        }
+
+        /// <summary>
+        /// The form in which Tbl_Users.Password holds a password: PBKDF2 with HMAC-SHA256 and
+        /// 100000 rounds, salted with the SHA-256 of the user name, in base64.
+        /// </summary>
+        private static string PasswordHash(string userName, string password)
+        {
+            byte[] salt = SHA256.Create().ComputeHash(System.Text.Encoding.UTF8.GetBytes(userName));
+            using (Rfc2898DeriveBytes pbkdf2 = new Rfc2898DeriveBytes(password, salt, 100000, HashAlgorithmName.SHA256))
+                return Convert.ToBase64String(pbkdf2.GetBytes(32));
         }
 
         private void buttonX6_Click(object sender, EventArgs e)

@@ -30,8 +30,10 @@ namespace SqlServerStandIn
             Db.Open();
             if (isNew)
             {
-                // The schema is T-SQL; the only change SQLite needs is the identity column.
+                // The schema is T-SQL; SQLite needs the identity column changed, and a check for each
+                // nvarchar(n) column, as SQL Server refuses longer text.
                 string sql = Regex.Replace(File.ReadAllText(schemaPath), @"int\s+identity\s*\(\s*1\s*,\s*1\s*\)", "integer", RegexOptions.IgnoreCase);
+                sql = Regex.Replace(sql, @"(\w+)\s+nvarchar\s*\(\s*(\d+)\s*\)", "$1 nvarchar($2) check (length($1) <= $2)", RegexOptions.IgnoreCase);
                 try
                 {
                     using (var cmd = Db.CreateCommand())

@@ -90,7 +90,13 @@ namespace kif.Tests
         {
             DataGridView grid = Field<DataGridView>(form, "dataGridViewX1");
             grid.CurrentCell = grid[column, row];
-            form.GetType().GetMethod("dataGridViewX1_MouseUp", Members).Invoke(form, new object[] { grid, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
+            Release(form);
+        }
+
+        /// <summary>The mouse is let go over the grid: its MouseUp handler runs.</summary>
+        public static void Release(object form)
+        {
+            form.GetType().GetMethod("dataGridViewX1_MouseUp", Members).Invoke(form, new object[] { Field<DataGridView>(form, "dataGridViewX1"), new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
         }
 
         public static List<string[]> Rows(object form)

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Globalization;
@@ -27,6 +28,7 @@ namespace kif.Tests
                 List<string> names = users.Items.Cast<DataRowView>().Select(row => row["UserName"].ToString()).ToList();
                 Assert.Contains("admin", names);
                 Assert.Contains("user", names);
+                Assert.DoesNotContain(users.Items.Cast<DataRowView>(), row => row["Password"].ToString() == "1234");
                 users.SelectedIndex = names.IndexOf("admin");
                 Gui.Field<ComboBox>(form, "cmbtype").SelectedIndex = 1;
                 Gui.Field<TextBox>(form, "textBox2").Text = "wrong";
@@ -76,12 +78,19 @@ namespace kif.Tests
                 form.textBoxX2.Text = payee;
                 Gui.Field<MaskedTextBox>(form, "date1").Text = "14030705";
                 Gui.Field<MaskedTextBox>(form, "date2").Text = "14031010";
+                // A statement that the database refuses leaves the shared connection closed for the next.
+                form.textBoxX2.Text = new string('ب', 51);
+                Assert.Throws<SqlException>(() => Gui.Click(form, "buttonX1"));
+                form.textBoxX2.Text = payee;
                 Assert.Equal(new[] { "اطلاعات اضافه شد" }, Gui.Messages(() => Gui.Click(form, "buttonX1")));
                 List<string[]> rows = Gui.Rows(form);
                 int row = rows.FindIndex(r => r[3] == payee);
                 Assert.Equal(new[] { "500000", "بانک ملی", payee, "1403/07/05", "1403/10/10" }, rows[row].Skip(1));
 
                 Gui.Pick(form, 1, row);
+                form.textBoxX2.Text = new string('ب', 51);
+                Assert.Throws<SqlException>(() => Gui.Click(form, "buttonX3"));
+                form.textBoxX2.Text = payee;
                 form.textBoxX1.Text = "750000";
                 Assert.Equal(new[] { "اطلاعات ویرایش شد" }, Gui.Messages(() => Gui.Click(form, "buttonX3")));
                 rows = Gui.Rows(form);
@@ -132,6 +141,8 @@ namespace kif.Tests
                 form.textBoxX8.Text = "3";
                 form.textBoxX9.Text = "25000";
                 Assert.Equal("75000", form.textBoxX10.Text);
+                form.textBoxX9.Text = "1000000000";
+                Assert.Equal("3000000000", form.textBoxX10.Text);
                 form.textBoxX8.Text = "";
                 form.textBoxX9.Text = "";
                 form.textBoxX9.Text = "20000";
@@ -154,6 +165,9 @@ namespace kif.Tests
 
                 Gui.Pick(form, 7, 0);
                 Assert.Equal(found[0], form.textBoxX1.Text);
+                form.textBoxX2.Text = new string('ب', 101);
+                Assert.Equal(new[] { "سطری انتخاب نشده است" }, Gui.Messages(() => Gui.Click(form, "buttonX3")));
+                form.textBoxX2.Text = "فروش نقدی";
                 form.textBoxX4.Text = "سارا";
                 Assert.Equal(new[] { "اطلاعات ویرایش شد" }, Gui.Messages(() => Gui.Click(form, "buttonX3")));
                 rows = Gui.Rows(form);
@@ -258,6 +272,8 @@ namespace kif.Tests
                 int all = Gui.Rows(form).Count;
                 form.textBoxX12.Text = Gui.Unique("هیچ");
                 Assert.Empty(Gui.Rows(form));
+                // A click on the blank grid, where no row is current, picks nothing.
+                Gui.Release(form);
                 Assert.Equal(new[] { "سطری انتخاب نشده است" }, Gui.Messages(() => Gui.Click(form, "buttonX2")));
                 form.textBoxX12.Text = "";
                 Assert.Equal(all, Gui.Rows(form).Count);
