@@ -4,14 +4,14 @@
 set -e
 cd "$(dirname "$0")"
 pgrep -x cupsd > /dev/null || cupsd
-[ -f 002_kif/bin/Debug/net48/kif.exe ] || dotnet build 002_kif
+[ -f kif/bin/Debug/net48/kif.exe ] || dotnet build kif
 if ! (echo > /dev/tcp/127.0.0.1/1433) 2>/dev/null; then
     [ -f stubs/SqlServer/bin/Release/net10.0/SqlServer.dll ] || dotnet build stubs/SqlServer -c Release
-    nohup dotnet stubs/SqlServer/bin/Release/net10.0/SqlServer.dll stubs/SqlServer/kif.db 002_kif/kif.sql > stubs/SqlServer/server.log 2>&1 &
+    nohup dotnet stubs/SqlServer/bin/Release/net10.0/SqlServer.dll stubs/SqlServer/kif.db kif/kif.sql > stubs/SqlServer/server.log 2>&1 &
     until (echo > /dev/tcp/127.0.0.1/1433) 2>/dev/null; do sleep 0.2; done
 fi
 export NTLM_USER_FILE="$PWD/stubs/SqlServer/ntlm-user"
 if [ -z "$DISPLAY" ]; then
-    exec xvfb-run -a mono 002_kif/bin/Debug/net48/kif.exe
+    exec xvfb-run -a mono kif/bin/Debug/net48/kif.exe
 fi
-exec mono 002_kif/bin/Debug/net48/kif.exe
+exec mono kif/bin/Debug/net48/kif.exe

@@ -11,7 +11,7 @@ pgrep -x cupsd > /dev/null || cupsd
 dotnet build stubs/SqlServer -c Release
 dotnet build tests/kif.Tests
 data=$(mktemp -d)
-dotnet stubs/SqlServer/bin/Release/net10.0/SqlServer.dll "$data/kif.db" 002_kif/kif.sql > "$data/server.log" 2>&1 &
+dotnet stubs/SqlServer/bin/Release/net10.0/SqlServer.dll "$data/kif.db" kif/kif.sql > "$data/server.log" 2>&1 &
 server=$!
 trap 'kill $server; rm -rf "$data"' EXIT
 until (echo > /dev/tcp/127.0.0.1/1433) 2>/dev/null; do sleep 0.2; done
