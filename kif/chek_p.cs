@@ -3,7 +3,7 @@ using System;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
-using s = System.Data.SqlClient;
+using System.Data.SqlClient;
 using System.ComponentModel;
 using System.Data;
 using DevComponents.DotNetBar.Controls;
@@ -36,8 +36,8 @@ namespace kif
         private LabelX labelX16;
         private MaskedTextBoxAdv date2;
         private ButtonX buttonX5;
-        private s.SqlConnection con = new s.SqlConnection("Data Source=(local);Initial Catalog=kif;Integrated Security=True");
-        private s.SqlCommand cmd = new s.SqlCommand();
+        private SqlConnection con = new SqlConnection("Data Source=(local);Initial Catalog=kif;Integrated Security=True");
+        private SqlCommand cmd = new SqlCommand();
         public bool Add_Edit = true;
         private IContainer components = null;
 
@@ -62,13 +62,13 @@ namespace kif
         private void display()
         {
             System.Data.DataSet dataSet = new System.Data.DataSet();
-            s.SqlDataAdapter sqlDataAdapter = new s.SqlDataAdapter();
-            sqlDataAdapter.SelectCommand = new s.SqlCommand();
+            SqlDataAdapter sqlDataAdapter = new SqlDataAdapter();
+            sqlDataAdapter.SelectCommand = new SqlCommand();
             sqlDataAdapter.SelectCommand.Connection = this.con;
             sqlDataAdapter.SelectCommand.CommandText = "select * from chek_p";
             sqlDataAdapter.Fill(dataSet, "t1");
             // DataMember must match the table name "t1" given to Fill.
-            this.dataGridViewX1.DataSource = (object)dataSet;
+            this.dataGridViewX1.DataSource = dataSet;
             this.dataGridViewX1.DataMember = "t1";
         }
 
@@ -77,15 +77,15 @@ namespace kif
             // Typing in the inputs defaults to the Persian keyboard layout.
             InputLanguage.CurrentInputLanguage = InputLanguage.FromCulture(CultureInfo.CreateSpecificCulture("fa-IR"));
             this.display();
-            this.c1.Items.Add((object)"بانک ملی");
-            this.c1.Items.Add((object)"بانک ملت");
-            this.c1.Items.Add((object)"بانک صادرات");
-            this.c1.Items.Add((object)"بانک کشاورزی");
-            this.c1.Items.Add((object)"بانک تجارت");
-            this.c1.Items.Add((object)"بانک مسکن");
-            this.c1.Items.Add((object)"بانک پاسارگاد");
-            this.c1.Items.Add((object)"بانک قوامین");
-            this.c1.Items.Add((object)"بانک سپه");
+            this.c1.Items.Add("بانک ملی");
+            this.c1.Items.Add("بانک ملت");
+            this.c1.Items.Add("بانک صادرات");
+            this.c1.Items.Add("بانک کشاورزی");
+            this.c1.Items.Add("بانک تجارت");
+            this.c1.Items.Add("بانک مسکن");
+            this.c1.Items.Add("بانک پاسارگاد");
+            this.c1.Items.Add("بانک قوامین");
+            this.c1.Items.Add("بانک سپه");
             // The header indexes follow the column order returned by "select *": id, amount, bank,
             // payee, issue date, due date.
             this.dataGridViewX1.Columns[0].HeaderText = "کد";
@@ -119,46 +119,20 @@ namespace kif
             // cmd is shared by every handler, so parameters from the previous statement must be
             // removed first.
             this.cmd.Parameters.Clear();
-            string str1 = "insert into chek_p(mablagh,hesab,vajh,sdor,sarresid)values (@w,@e,@r,@f,@g)";
-            this.cmd.CommandText = str1;
-            string str2 = this.textBoxX1.Text;
-            s.SqlParameterCollection sqlParameterCollection1 = this.cmd.Parameters;
-            string str3 = "@w";
-            string str4 = str2;
-            object obj1 = (object)str4;
-            sqlParameterCollection1.AddWithValue(str3, obj1);
-            string str14 = this.c1.Text;
-            s.SqlParameterCollection sqlParameterCollection2 = this.cmd.Parameters;
-            string parameterName1 = "@e";
-            string str15 = str14;
-            object obj2 = (object)str15;
-            sqlParameterCollection2.AddWithValue(parameterName1, obj2);
-            string str5 = this.textBoxX2.Text;
-            s.SqlParameterCollection sqlParameterCollection3 = this.cmd.Parameters;
-            string str6 = "@r";
-            string str7 = str5;
-            object obj3 = (object)str7;
-            sqlParameterCollection3.AddWithValue(str6, obj3);
+            this.cmd.CommandText = "insert into chek_p(mablagh,hesab,vajh,sdor,sarresid)values (@w,@e,@r,@f,@g)";
+            this.cmd.Parameters.AddWithValue("@w", this.textBoxX1.Text);
+            this.cmd.Parameters.AddWithValue("@e", this.c1.Text);
+            this.cmd.Parameters.AddWithValue("@r", this.textBoxX2.Text);
             // TextMaskFormat is IncludeLiterals, so the saved date keeps its slashes, as in
             // yyyy/mm/dd.
-            string str8 = this.date1.Text;
-            s.SqlParameterCollection sqlParameterCollection4 = this.cmd.Parameters;
-            string str9 = "@f";
-            string str10 = str8;
-            object obj4 = (object)str10;
-            sqlParameterCollection4.AddWithValue(str9, obj4);
-            string str11 = this.date2.Text;
-            s.SqlParameterCollection sqlParameterCollection5 = this.cmd.Parameters;
-            string str12 = "@g";
-            string str13 = str11;
-            object obj5 = (object)str13;
-            sqlParameterCollection5.AddWithValue(str12, obj5);
+            this.cmd.Parameters.AddWithValue("@f", this.date1.Text);
+            this.cmd.Parameters.AddWithValue("@g", this.date2.Text);
             // The connection is opened only around the statement. display then relies on Fill,
             // which opens and closes a closed connection by itself.
             this.con.Open();
             try { this.cmd.ExecuteNonQuery(); }
             finally { this.con.Close(); }
-            int num1 = (int)MessageBox.Show("اطلاعات اضافه شد");
+            MessageBox.Show("اطلاعات اضافه شد");
             this.display();
             this.empty();
         }
@@ -169,21 +143,15 @@ namespace kif
             // empty list has no current row, and nothing to delete.
             if (this.dataGridViewX1.CurrentRow == null)
                 return;
-            int val1 = Convert.ToInt32(this.dataGridViewX1[0, this.dataGridViewX1.CurrentRow.Index].Value);
+            int id = Convert.ToInt32(this.dataGridViewX1[0, this.dataGridViewX1.CurrentRow.Index].Value);
             this.cmd.Parameters.Clear();
             this.cmd.Connection = this.con;
-            string str1 = "delete from chek_p where id=@s";
-            this.cmd.CommandText = str1;
-            int val2 = val1;
-            s.SqlParameterCollection sqlParameterCollection = this.cmd.Parameters;
-            string parameterName = "@s";
-            int i = val2;
-            object obj = (object)i;
-            sqlParameterCollection.AddWithValue(parameterName, obj);
+            this.cmd.CommandText = "delete from chek_p where id=@s";
+            this.cmd.Parameters.AddWithValue("@s", id);
             this.con.Open();
             try { this.cmd.ExecuteNonQuery(); }
             finally { this.con.Close(); }
-            int num = (int)MessageBox.Show("اطلاعات حذف شد");
+            MessageBox.Show("اطلاعات حذف شد");
             this.display();
             this.empty();
         }
@@ -193,18 +161,18 @@ namespace kif
             this.cmd.Parameters.Clear();
             this.cmd.Connection = this.con;
             this.cmd.CommandText = "update chek_p set mablagh=@w,hesab=@e,vajh=@r,sdor=@f,sarresid=@g  where id=@s";
-            this.cmd.Parameters.AddWithValue("@w", (object)this.textBoxX1.Text);
-            this.cmd.Parameters.AddWithValue("@e", (object)this.c1.Text);
-            this.cmd.Parameters.AddWithValue("@r", (object)this.textBoxX2.Text);
-            this.cmd.Parameters.AddWithValue("@f", (object)this.date1.Text);
-            this.cmd.Parameters.AddWithValue("@g", (object)this.date2.Text);
+            this.cmd.Parameters.AddWithValue("@w", this.textBoxX1.Text);
+            this.cmd.Parameters.AddWithValue("@e", this.c1.Text);
+            this.cmd.Parameters.AddWithValue("@r", this.textBoxX2.Text);
+            this.cmd.Parameters.AddWithValue("@f", this.date1.Text);
+            this.cmd.Parameters.AddWithValue("@g", this.date2.Text);
             // The row to update is the id that the grid's mouse-up handler last wrote into
             // labelX17.
-            this.cmd.Parameters.AddWithValue("@s", (object)this.labelX17.Text);
+            this.cmd.Parameters.AddWithValue("@s", this.labelX17.Text);
             this.con.Open();
             try { this.cmd.ExecuteNonQuery(); }
             finally { this.con.Close(); }
-            int num = (int)MessageBox.Show("اطلاعات ویرایش شد");
+            MessageBox.Show("اطلاعات ویرایش شد");
             this.display();
             this.empty();
         }
