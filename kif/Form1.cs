@@ -67,10 +67,10 @@ namespace kif
             this.SuspendLayout();
             this.groupPanel1.CanvasColor = SystemColors.Control;
             this.groupPanel1.ColorSchemeStyle = eDotNetBarStyle.Office2007;
-            this.groupPanel1.Controls.Add((Control)this.labelX1);
-            this.groupPanel1.Controls.Add((Control)this.labelX2);
-            this.groupPanel1.Controls.Add((Control)this.buttonX1);
-            this.groupPanel1.Controls.Add((Control)this.buttonX2);
+            this.groupPanel1.Controls.Add(this.labelX1);
+            this.groupPanel1.Controls.Add(this.labelX2);
+            this.groupPanel1.Controls.Add(this.buttonX1);
+            this.groupPanel1.Controls.Add(this.buttonX2);
             this.groupPanel1.Location = new Point(0, 0);
             this.groupPanel1.Name = "groupPanel1";
             this.groupPanel1.Size = new Size(360, 200);
@@ -133,7 +133,7 @@ namespace kif
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(360, 200);
-            this.Controls.Add((Control)this.groupPanel1);
+            this.Controls.Add(this.groupPanel1);
             this.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             this.Name = nameof(Form1);
             this.RightToLeft = RightToLeft.Yes;

@@ -101,12 +101,12 @@ namespace kif
             this.SuspendLayout();
             this.groupPanel1.CanvasColor = SystemColors.Control;
             this.groupPanel1.ColorSchemeStyle = eDotNetBarStyle.Office2007;
-            this.groupPanel1.Controls.Add((Control)this.labelX1);
-            this.groupPanel1.Controls.Add((Control)this.textBoxX1);
-            this.groupPanel1.Controls.Add((Control)this.labelX2);
-            this.groupPanel1.Controls.Add((Control)this.textBoxX2);
-            this.groupPanel1.Controls.Add((Control)this.buttonX1);
-            this.groupPanel1.Controls.Add((Control)this.dataGridViewX1);
+            this.groupPanel1.Controls.Add(this.labelX1);
+            this.groupPanel1.Controls.Add(this.textBoxX1);
+            this.groupPanel1.Controls.Add(this.labelX2);
+            this.groupPanel1.Controls.Add(this.textBoxX2);
+            this.groupPanel1.Controls.Add(this.buttonX1);
+            this.groupPanel1.Controls.Add(this.dataGridViewX1);
             this.groupPanel1.Location = new Point(2, 3);
             this.groupPanel1.Name = "groupPanel1";
             this.groupPanel1.Size = new Size(413, 400);
@@ -200,7 +200,7 @@ namespace kif
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(417, 406);
-            this.Controls.Add((Control)this.groupPanel1);
+            this.Controls.Add(this.groupPanel1);
             this.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             this.Name = nameof(anbar);
             this.RightToLeft = RightToLeft.Yes;

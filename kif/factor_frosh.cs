@@ -277,14 +277,14 @@ namespace kif
             // Copies the invoice fields into the print form. The total from textBoxX10 goes into
             // two of its fields.
             print_factor factor = new print_factor();
-            ((Control)factor.textBoxX54).Text = this.textBoxX1.Text;
-            ((Control)factor.textBoxX56).Text = this.textBoxX2.Text;
-            ((Control)factor.labelX2).Text = this.date1.Text;
-            ((Control)factor.textBoxX1).Text = this.textBoxX7.Text;
-            ((Control)factor.textBoxX2).Text = this.textBoxX8.Text;
-            ((Control)factor.textBoxX3).Text = this.textBoxX9.Text;
-            ((Control)factor.textBoxX4).Text = this.textBoxX10.Text;
-            ((Control)factor.textBoxX53).Text = this.textBoxX10.Text;
+            factor.textBoxX54.Text = this.textBoxX1.Text;
+            factor.textBoxX56.Text = this.textBoxX2.Text;
+            factor.labelX2.Text = this.date1.Text;
+            factor.textBoxX1.Text = this.textBoxX7.Text;
+            factor.textBoxX2.Text = this.textBoxX8.Text;
+            factor.textBoxX3.Text = this.textBoxX9.Text;
+            factor.textBoxX4.Text = this.textBoxX10.Text;
+            factor.textBoxX53.Text = this.textBoxX10.Text;
             factor.ShowDialog();
         }
 

@@ -59,7 +59,7 @@ namespace kif
             this.SuspendLayout();
             this.groupPanel1.CanvasColor = SystemColors.Control;
             this.groupPanel1.ColorSchemeStyle = eDotNetBarStyle.Office2007;
-            this.groupPanel1.Controls.Add((Control)this.dataGridViewX1);
+            this.groupPanel1.Controls.Add(this.dataGridViewX1);
             this.groupPanel1.Location = new Point(2, 3);
             this.groupPanel1.Name = "groupPanel1";
             this.groupPanel1.Size = new Size(660, 400);
@@ -104,7 +104,7 @@ namespace kif
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(666, 406);
-            this.Controls.Add((Control)this.groupPanel1);
+            this.Controls.Add(this.groupPanel1);
             this.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             this.Name = nameof(rpt_chekp);
             this.RightToLeft = RightToLeft.Yes;
