@@ -9,7 +9,7 @@ namespace kif
 {
     /// <summary>
     /// Main form, opened by login after a good sign-in. It shows the access level that login
-    /// stored in cls_variable.stru and opens the sales invoice and the issued cheques.
+    /// stored in cls_variable.level and opens the sales invoice and the issued cheques.
     /// </summary>
     public class Form1 : Form
     {
@@ -27,7 +27,7 @@ namespace kif
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            this.labelX2.Text = cls_variable.stru;
+            this.labelX2.Text = cls_variable.level;
         }
 
         private void buttonX1_Click(object sender, EventArgs e)

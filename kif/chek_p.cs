@@ -27,7 +27,7 @@ namespace kif
         private MaskedTextBoxAdv date1;
         private ButtonX btntoday;
         private LabelX labelX5;
-        private ComboBoxEx c1;
+        private ComboBoxEx cmbbank;
         private LabelX labelX4;
         public TextBoxX textBoxX1;
         private LabelX labelX12;
@@ -54,7 +54,7 @@ namespace kif
         {
             textBoxX1.Text = "";
             textBoxX2.Text = "";
-            c1.Text = "";
+            cmbbank.Text = "";
             date2.Text = "";
             date1.Text = "";
         }
@@ -77,15 +77,15 @@ namespace kif
             // Typing in the inputs defaults to the Persian keyboard layout.
             InputLanguage.CurrentInputLanguage = InputLanguage.FromCulture(CultureInfo.CreateSpecificCulture("fa-IR"));
             this.display();
-            this.c1.Items.Add("بانک ملی");
-            this.c1.Items.Add("بانک ملت");
-            this.c1.Items.Add("بانک صادرات");
-            this.c1.Items.Add("بانک کشاورزی");
-            this.c1.Items.Add("بانک تجارت");
-            this.c1.Items.Add("بانک مسکن");
-            this.c1.Items.Add("بانک پاسارگاد");
-            this.c1.Items.Add("بانک قوامین");
-            this.c1.Items.Add("بانک سپه");
+            this.cmbbank.Items.Add("بانک ملی");
+            this.cmbbank.Items.Add("بانک ملت");
+            this.cmbbank.Items.Add("بانک صادرات");
+            this.cmbbank.Items.Add("بانک کشاورزی");
+            this.cmbbank.Items.Add("بانک تجارت");
+            this.cmbbank.Items.Add("بانک مسکن");
+            this.cmbbank.Items.Add("بانک پاسارگاد");
+            this.cmbbank.Items.Add("بانک قوامین");
+            this.cmbbank.Items.Add("بانک سپه");
             // The header indexes follow the column order returned by "select *": id, amount, bank,
             // payee, issue date, due date.
             this.dataGridViewX1.Columns[0].HeaderText = "کد";
@@ -121,7 +121,7 @@ namespace kif
             this.cmd.Parameters.Clear();
             this.cmd.CommandText = "insert into chek_p(mablagh,hesab,vajh,sdor,sarresid)values (@w,@e,@r,@f,@g)";
             this.cmd.Parameters.AddWithValue("@w", this.textBoxX1.Text);
-            this.cmd.Parameters.AddWithValue("@e", this.c1.Text);
+            this.cmd.Parameters.AddWithValue("@e", this.cmbbank.Text);
             this.cmd.Parameters.AddWithValue("@r", this.textBoxX2.Text);
             // TextMaskFormat is IncludeLiterals, so the saved date keeps its slashes, as in
             // yyyy/mm/dd.
@@ -162,7 +162,7 @@ namespace kif
             this.cmd.Connection = this.con;
             this.cmd.CommandText = "update chek_p set mablagh=@w,hesab=@e,vajh=@r,sdor=@f,sarresid=@g  where id=@s";
             this.cmd.Parameters.AddWithValue("@w", this.textBoxX1.Text);
-            this.cmd.Parameters.AddWithValue("@e", this.c1.Text);
+            this.cmd.Parameters.AddWithValue("@e", this.cmbbank.Text);
             this.cmd.Parameters.AddWithValue("@r", this.textBoxX2.Text);
             this.cmd.Parameters.AddWithValue("@f", this.date1.Text);
             this.cmd.Parameters.AddWithValue("@g", this.date2.Text);
@@ -185,7 +185,7 @@ namespace kif
                 return;
             this.labelX17.Text = this.dataGridViewX1[0, this.dataGridViewX1.CurrentRow.Index].Value.ToString();
             this.textBoxX1.Text = this.dataGridViewX1[1, this.dataGridViewX1.CurrentRow.Index].Value.ToString();
-            this.c1.Text = this.dataGridViewX1[2, this.dataGridViewX1.CurrentRow.Index].Value.ToString();
+            this.cmbbank.Text = this.dataGridViewX1[2, this.dataGridViewX1.CurrentRow.Index].Value.ToString();
             this.textBoxX2.Text = this.dataGridViewX1[3, this.dataGridViewX1.CurrentRow.Index].Value.ToString();
             this.date1.Text = this.dataGridViewX1[4, this.dataGridViewX1.CurrentRow.Index].Value.ToString();
             this.date2.Text = this.dataGridViewX1[5, this.dataGridViewX1.CurrentRow.Index].Value.ToString();
@@ -216,7 +216,7 @@ namespace kif
             this.date1 = new MaskedTextBoxAdv();
             this.btntoday = new ButtonX();
             this.labelX5 = new LabelX();
-            this.c1 = new ComboBoxEx();
+            this.cmbbank = new ComboBoxEx();
             this.labelX4 = new LabelX();
             this.textBoxX1 = new TextBoxX();
             this.labelX12 = new LabelX();
@@ -279,7 +279,7 @@ namespace kif
             this.groupPanel3.Controls.Add(this.date1);
             this.groupPanel3.Controls.Add(this.btntoday);
             this.groupPanel3.Controls.Add(this.labelX5);
-            this.groupPanel3.Controls.Add(this.c1);
+            this.groupPanel3.Controls.Add(this.cmbbank);
             this.groupPanel3.Controls.Add(this.labelX4);
             this.groupPanel3.Controls.Add(this.textBoxX1);
             this.groupPanel3.Controls.Add(this.labelX12);
@@ -370,21 +370,21 @@ namespace kif
             this.labelX5.Size = new Size(39, 23);
             this.labelX5.TabIndex = 158;
             this.labelX5.Text = "صدور";
-            this.c1.DisabledBackColor = Color.FromArgb(byte.MaxValue, byte.MaxValue, 192);
-            this.c1.DisabledForeColor = Color.FromArgb(byte.MaxValue, byte.MaxValue, 192);
-            this.c1.DisplayMember = "hesab";
-            this.c1.DrawMode = DrawMode.OwnerDrawFixed;
-            this.c1.FocusHighlightColor = Color.FromArgb(192, byte.MaxValue, byte.MaxValue);
-            this.c1.FocusHighlightEnabled = true;
-            this.c1.Font = new Font("Tahoma", 9f, FontStyle.Bold, GraphicsUnit.Point, (byte)178);
-            this.c1.FormattingEnabled = true;
-            this.c1.ItemHeight = 16;
-            this.c1.Location = new Point(201, 84);
-            this.c1.Name = "c1";
-            this.c1.RightToLeft = RightToLeft.Yes;
-            this.c1.Size = new Size(131, 22);
-            this.c1.Style = eDotNetBarStyle.Office2010;
-            this.c1.TabIndex = 2;
+            this.cmbbank.DisabledBackColor = Color.FromArgb(byte.MaxValue, byte.MaxValue, 192);
+            this.cmbbank.DisabledForeColor = Color.FromArgb(byte.MaxValue, byte.MaxValue, 192);
+            this.cmbbank.DisplayMember = "hesab";
+            this.cmbbank.DrawMode = DrawMode.OwnerDrawFixed;
+            this.cmbbank.FocusHighlightColor = Color.FromArgb(192, byte.MaxValue, byte.MaxValue);
+            this.cmbbank.FocusHighlightEnabled = true;
+            this.cmbbank.Font = new Font("Tahoma", 9f, FontStyle.Bold, GraphicsUnit.Point, (byte)178);
+            this.cmbbank.FormattingEnabled = true;
+            this.cmbbank.ItemHeight = 16;
+            this.cmbbank.Location = new Point(201, 84);
+            this.cmbbank.Name = "cmbbank";
+            this.cmbbank.RightToLeft = RightToLeft.Yes;
+            this.cmbbank.Size = new Size(131, 22);
+            this.cmbbank.Style = eDotNetBarStyle.Office2010;
+            this.cmbbank.TabIndex = 2;
             this.labelX4.BackColor = Color.Transparent;
             this.labelX4.BackgroundStyle.CornerType = eCornerType.Square;
             this.labelX4.Font = new Font("Tahoma", 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)178);

@@ -5,7 +5,7 @@ namespace kif
     /// </summary>
     class cls_variable
     {
-        public static string stru;
+        public static string level;
         public static int a;
         public static string time;
         public static string users;

@@ -174,11 +174,11 @@ namespace kif
             {
                 // Column 0 of the current row holds the id. With no current row this throws, and
                 // the catch reports that no row is selected.
-                int num = Convert.ToInt32(this.dataGridViewX1[0, this.dataGridViewX1.CurrentRow.Index].Value);
+                int id = Convert.ToInt32(this.dataGridViewX1[0, this.dataGridViewX1.CurrentRow.Index].Value);
                 this.cmd.Parameters.Clear();
                 this.cmd.Connection = this.con;
                 this.cmd.CommandText = "delete from factor_froosh where id_factor=@s";
-                this.cmd.Parameters.AddWithValue("@s", num);
+                this.cmd.Parameters.AddWithValue("@s", id);
                 this.con.Open();
                 this.cmd.ExecuteNonQuery();
                 this.con.Close();
@@ -256,13 +256,13 @@ namespace kif
                 // raise a format error. When either is empty, the old total stays.
                 if ((this.textBoxX8.Text != "") && (this.textBoxX9.Text != ""))
                 {
-                    int num = Convert.ToInt32(this.textBoxX8.Text);
-                    int num2 = Convert.ToInt32(this.textBoxX9.Text);
+                    int quantity = Convert.ToInt32(this.textBoxX8.Text);
+                    int price = Convert.ToInt32(this.textBoxX9.Text);
                     // Total is quantity times price, for example 3 × 25000 = 75000. This handler
                     // is wired to both the quantity and the price box. Non-numeric input or values
                     // outside the int range throw and show the calculation error message. The
                     // product is taken as a long, as it can pass the int range.
-                    this.textBoxX10.Text = ((long)num * num2).ToString();
+                    this.textBoxX10.Text = ((long)quantity * price).ToString();
                 }
             }
             catch (Exception)

@@ -19,7 +19,7 @@ namespace kif
     public class login : System.Windows.Forms.Form
     {
 
-        private DevComponents.DotNetBar.Controls.ComboBoxEx textBox1;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx cmbuser;
         private DevComponents.DotNetBar.ButtonX buttonX3;
         private DevComponents.DotNetBar.ButtonX buttonX6;
 
@@ -33,7 +33,7 @@ namespace kif
         private Label label1;
         private ComboBox cmbtype;
         private System.ComponentModel.IContainer components = null;
-        private string stru;
+        private string level;
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -46,7 +46,7 @@ namespace kif
         #region Windows Form Designer generated code
         private void InitializeComponent()
         {
-            textBox1 = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            cmbuser = new DevComponents.DotNetBar.Controls.ComboBoxEx();
             buttonX3 = new DevComponents.DotNetBar.ButtonX();
             buttonX6 = new DevComponents.DotNetBar.ButtonX();
             textBox2 = new System.Windows.Forms.TextBox();
@@ -59,24 +59,24 @@ namespace kif
             groupPanel1.SuspendLayout();
             SuspendLayout();
             // 
-            // textBox1
+            // cmbuser
             // 
-            textBox1.DisabledBackColor = Color.FromArgb(255, 255, 192);
-            textBox1.DisabledForeColor = Color.FromArgb(255, 255, 192);
-            textBox1.DrawMode = DrawMode.OwnerDrawFixed;
-            textBox1.DropDownStyle = ComboBoxStyle.DropDownList;
-            textBox1.FocusHighlightColor = Color.FromArgb(192, 255, 255);
-            textBox1.FocusHighlightEnabled = true;
-            textBox1.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(178)));
-            textBox1.FormattingEnabled = true;
-            textBox1.ItemHeight = 17;
-            textBox1.Location = new Point(31, 54);
-            textBox1.Name = "textBox1";
-            textBox1.RightToLeft = RightToLeft.Yes;
-            textBox1.Size = new Size(202, 23);
-            textBox1.Style = eDotNetBarStyle.Office2010;
-            textBox1.TabIndex = 1;
-            textBox1.KeyDown += textBox1_KeyDown;
+            cmbuser.DisabledBackColor = Color.FromArgb(255, 255, 192);
+            cmbuser.DisabledForeColor = Color.FromArgb(255, 255, 192);
+            cmbuser.DrawMode = DrawMode.OwnerDrawFixed;
+            cmbuser.DropDownStyle = ComboBoxStyle.DropDownList;
+            cmbuser.FocusHighlightColor = Color.FromArgb(192, 255, 255);
+            cmbuser.FocusHighlightEnabled = true;
+            cmbuser.Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(178)));
+            cmbuser.FormattingEnabled = true;
+            cmbuser.ItemHeight = 17;
+            cmbuser.Location = new Point(31, 54);
+            cmbuser.Name = "cmbuser";
+            cmbuser.RightToLeft = RightToLeft.Yes;
+            cmbuser.Size = new Size(202, 23);
+            cmbuser.Style = eDotNetBarStyle.Office2010;
+            cmbuser.TabIndex = 1;
+            cmbuser.KeyDown += cmbuser_KeyDown;
             // 
             // buttonX3
             // 
@@ -155,7 +155,7 @@ namespace kif
             groupPanel1.Controls.Add(label1);
             groupPanel1.Controls.Add(cmbtype);
             groupPanel1.Controls.Add(labelX1);
-            groupPanel1.Controls.Add(textBox1);
+            groupPanel1.Controls.Add(cmbuser);
             groupPanel1.Controls.Add(labelX9);
             groupPanel1.Controls.Add(textBox2);
             groupPanel1.Controls.Add(labelX2);
@@ -269,32 +269,32 @@ namespace kif
             DataTable dt = new DataTable();
             DataBase MyBase = new DataBase();
             dt = MyBase.MySelect("select * from Tbl_Users");
-            textBox1.DataSource = dt;
-            textBox1.DisplayMember = "UserName";
+            cmbuser.DataSource = dt;
+            cmbuser.DisplayMember = "UserName";
         }
 
         private void buttonX3_Click(object sender, EventArgs e)
         {
-            string stractess;
+            string straccess;
 
             if (cmbtype.SelectedItem == "مدیر")
             {
                
-                    stractess = "admin";
-                    cls_variable.stru = "مدیر فروشگاه";
+                    straccess = "admin";
+                    cls_variable.level = "مدیر فروشگاه";
             
             }
             
             else
             {
-                cls_variable.stru = "کاربر عادی";
-                stractess = "user";
+                cls_variable.level = "کاربر عادی";
+                straccess = "user";
             }
             string Sql_str; Sql_str = "select id from Tbl_Users where aceess=@access and UserName=@username and Password=@password ";
             SqlDataAdapter mData_Ad = new SqlDataAdapter(@Sql_str, objconnection);
-            mData_Ad.SelectCommand.Parameters.AddWithValue("@access", stractess);
-            mData_Ad.SelectCommand.Parameters.AddWithValue("@username", textBox1.Text);
-            mData_Ad.SelectCommand.Parameters.AddWithValue("@password", PasswordHash(textBox1.Text, textBox2.Text));
+            mData_Ad.SelectCommand.Parameters.AddWithValue("@access", straccess);
+            mData_Ad.SelectCommand.Parameters.AddWithValue("@username", cmbuser.Text);
+            mData_Ad.SelectCommand.Parameters.AddWithValue("@password", PasswordHash(cmbuser.Text, textBox2.Text));
             mData_Ad.Fill(ds, "t1");
             if (ds.Tables["t1"].Rows.Count > 0)
             {
@@ -329,7 +329,7 @@ namespace kif
                 buttonX3_Click(sender, e);
         }
 
-        private void textBox1_KeyDown(object sender, KeyEventArgs e)
+        private void cmbuser_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
                 buttonX3_Click(sender, e);

@@ -24,7 +24,7 @@ namespace kif.Tests
             {
                 login form = new login();
                 form.Show();
-                ComboBox users = Gui.Field<ComboBox>(form, "textBox1");
+                ComboBox users = Gui.Field<ComboBox>(form, "cmbuser");
                 List<string> names = users.Items.Cast<DataRowView>().Select(row => row["UserName"].ToString()).ToList();
                 Assert.Contains("admin", names);
                 Assert.Contains("user", names);
@@ -48,7 +48,7 @@ namespace kif.Tests
         {
             Gui.Run(() =>
             {
-                typeof(login).Assembly.GetType("kif.cls_variable").GetField("stru").SetValue(null, "کاربر عادی");
+                typeof(login).Assembly.GetType("kif.cls_variable").GetField("level").SetValue(null, "کاربر عادی");
                 login hidden = new login();
                 hidden.Show();
                 hidden.Hide();
@@ -74,7 +74,7 @@ namespace kif.Tests
                 form.Show();
                 string payee = Gui.Unique("علی");
                 form.textBoxX1.Text = "500000";
-                Gui.Field<ComboBox>(form, "c1").Text = "بانک ملی";
+                Gui.Field<ComboBox>(form, "cmbbank").Text = "بانک ملی";
                 form.textBoxX2.Text = payee;
                 Gui.Field<MaskedTextBox>(form, "date1").Text = "14030705";
                 Gui.Field<MaskedTextBox>(form, "date2").Text = "14031010";
